@@ -68,7 +68,7 @@ namespace TELVEVIO.LC.DeviceDiagnosticView
                     var configView = deviceDetailsCtrl.ConfigureView;
                     if (configView != null && configView.ViewModel != null) // Device Config ViewModel
                     {
-                        DeviceGraphicViewCtrol.ViewModel = configView.ViewModel.HwSetupVm;
+                        DeviceGraphicViewControl.ViewModel = configView.ViewModel.HwSetupVm;
                     }
                 }
             }
@@ -87,10 +87,10 @@ namespace TELVEVIO.LC.DeviceDiagnosticView
             DiagnosticParametersControl.SetVm(deviceId, ParamSupportedFeature.LifeTime);
 
             // Set Blanking & Muting Control ViewModel
-            HwType? deviceHwType = DeviceGraphicViewCtrol.ViewModel.LightCurtainHwType;
+            HwType? deviceHwType = DeviceGraphicViewControl.ViewModel.LightCurtainHwType;
             if (deviceHwType != null)
             {
-                if (DeviceGraphicViewCtrol.ViewModel.LightCurtainHwType.Value == HwType.Smart)
+                if (DeviceGraphicViewControl.ViewModel.LightCurtainHwType.Value == HwType.Smart)
                 {
                     BlankingParametersControl.SetVm(deviceId, ParamSupportedFeature.Blanking);
                     MutingParametersControl.SetVm(deviceId, ParamSupportedFeature.Muting);
@@ -141,9 +141,9 @@ namespace TELVEVIO.LC.DeviceDiagnosticView
                 MutingParametersControl.Dispose();
             }
 
-            if (DeviceGraphicViewCtrol != null)
+            if (DeviceGraphicViewControl != null)
             {
-                DeviceGraphicViewCtrol.Dispose();
+                DeviceGraphicViewControl.Dispose();
             }
         }
 
