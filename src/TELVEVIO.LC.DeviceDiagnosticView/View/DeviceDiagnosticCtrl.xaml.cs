@@ -54,7 +54,7 @@ namespace TELVEVIO.LC.DeviceDiagnosticView
         private int DeviceId { get; set; }
 
         /// <summary>
-        /// Sets Device Config ViewModehtl to Hardware Graphical View
+        /// Sets Device Config ViewModel to Hardware Graphical View
         /// </summary>
         /// <param name="deviceId">Device Id w.r.t which the model has to be base</param>
         private void SetViewModel(int deviceId)
