@@ -90,7 +90,7 @@ namespace TELVEVIO.LC.DeviceDiagnosticView
             HwType? deviceHwType = DeviceGraphicViewControl.ViewModel.LightCurtainHwType;
             if (deviceHwType != null)
             {
-                if (DeviceGraphicViewControl.ViewModel.LightCurtainHwType.Value == HwType.Smart)
+                if (deviceHwType.Value == HwType.Smart)
                 {
                     BlankingParametersControl.SetVm(deviceId, ParamSupportedFeature.Blanking);
                     MutingParametersControl.SetVm(deviceId, ParamSupportedFeature.Muting);
